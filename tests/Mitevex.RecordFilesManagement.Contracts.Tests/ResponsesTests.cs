@@ -2,7 +2,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Text.Json;
-using System.Text.Json.Nodes;
 using System.Text.Json.Serialization;
 using Mitevex.RecordFilesManagement.Contracts.Enums;
 using Mitevex.RecordFilesManagement.Contracts.Models.Requests;
