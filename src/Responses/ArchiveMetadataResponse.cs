@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.Serialization;
 
 namespace Mitevex.RecordFilesManagement.Contracts.Models.Responses;

@@ -1,4 +1,3 @@
-using System;
 using Mitevex.RecordFilesManagement.Contracts.Enums;
 
 namespace Mitevex.RecordFilesManagement.Contracts.Models.Responses
